@@ -1,0 +1,4 @@
+public class PlayerRManager {
+	public static PlayerRManager player = new PlayerRManager();
+	public int blood;
+}
