@@ -58,7 +58,7 @@ public class MenuFps1 : MonoBehaviour {
 				}
 
 				// The exit dialog appears 0.5 seconds after the ad call.
-				Invoke("ShowExitDeleay", 0.5f);
+				Invoke("ShowExitDelay", 0.5f);
 				break;
 			case "ShareBtn":
 				U3dCallAndroid.ShareOther();
@@ -77,7 +77,7 @@ public class MenuFps1 : MonoBehaviour {
 		GameSoundResR.gameSoundRes.ButtonClick();
 	}
 
-	void ShowExitDeleay ()
+	void ShowExitDelay ()
 	{
 		ExitFps1.exitScript.ShowExit(true);
 	}
